@@ -6,7 +6,7 @@ using System.Windows.Controls;
 
 namespace WpfApplication3 {
     /// <summary>
-    /// MainWindow
+    /// Window1
     /// </summary>
     public partial class Window1 : Window {
 
